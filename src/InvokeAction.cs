@@ -152,7 +152,7 @@ public sealed class InvokeAction : Il2CppSystem.ValueType
 		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 		IntPtr exception = IntPtr.Zero;
 		// For a value-type method the instance is the unboxed data address, not the box header.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_InvokeAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_InvokeAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime hands back a boxed bool, which is unboxed and read in place.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -166,7 +166,7 @@ public sealed class InvokeAction : Il2CppSystem.ValueType
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -181,7 +181,7 @@ public sealed class InvokeAction : Il2CppSystem.ValueType
 		IntPtr exception = IntPtr.Zero;
 		// The hash comes from the native fields, so two wrappers over equal native values hash
 		// alike even when they are different managed objects.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -197,7 +197,7 @@ public sealed class InvokeAction : Il2CppSystem.ValueType
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(y));
 		IntPtr exception = IntPtr.Zero;
 		// A static operator has no instance, hence the zero pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_InvokeAction_InvokeAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_InvokeAction_InvokeAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -210,7 +210,7 @@ public sealed class InvokeAction : Il2CppSystem.ValueType
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(x));
 		args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(y));
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_InvokeAction_InvokeAction_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_InvokeAction_InvokeAction_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

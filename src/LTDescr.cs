@@ -3,13 +3,9 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using System;
 using UnityEngine;
-using UnityEngine.Events;
-using UnityEngine.UI;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using System.Collections;
 using IEnumeratorUnhollowed = Il2CppSystem.Collections.IEnumerator;
 
@@ -338,4 +334,228 @@ public partial class LTDescr : Il2CppSystem.Object
         // already run.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    static LTDescr()
+    {
+        // The lambdas carry no known token, so each is found by its native name.
+        Il2CppClassPointerStore<LTDescr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.UnityEngine.dll", "", "LTDescr");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LTDescr>.NativeClassPtr);
+        NativeMethodInfoPtr__setScaleY_b__83_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScaleY>b__83_1", "System.Void");
+        NativeMethodInfoPtr__setScaleZ_b__84_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScaleZ>b__84_0", "System.Void");
+        NativeMethodInfoPtr__setScaleZ_b__84_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScaleZ>b__84_1", "System.Void");
+        NativeMethodInfoPtr__setRotateX_b__85_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateX>b__85_0", "System.Void");
+        NativeMethodInfoPtr__setRotateX_b__85_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateX>b__85_1", "System.Void");
+        NativeMethodInfoPtr__setRotateY_b__86_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateY>b__86_0", "System.Void");
+        NativeMethodInfoPtr__setRotateY_b__86_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateY>b__86_1", "System.Void");
+        NativeMethodInfoPtr__setRotateZ_b__87_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateZ>b__87_0", "System.Void");
+        NativeMethodInfoPtr__setRotateZ_b__87_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateZ>b__87_1", "System.Void");
+        NativeMethodInfoPtr__setRotateAround_b__88_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateAround>b__88_0", "System.Void");
+        NativeMethodInfoPtr__setRotateAround_b__88_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateAround>b__88_1", "System.Void");
+        NativeMethodInfoPtr__setRotateAroundLocal_b__89_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateAroundLocal>b__89_0", "System.Void");
+        NativeMethodInfoPtr__setRotateAroundLocal_b__89_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateAroundLocal>b__89_1", "System.Void");
+        NativeMethodInfoPtr__setAlpha_b__90_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlpha>b__90_0", "System.Void");
+        NativeMethodInfoPtr__setAlpha_b__90_2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlpha>b__90_2", "System.Void");
+        NativeMethodInfoPtr__setAlpha_b__90_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlpha>b__90_1", "System.Void");
+        NativeMethodInfoPtr__setTextAlpha_b__91_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setTextAlpha>b__91_0", "System.Void");
+        NativeMethodInfoPtr__setTextAlpha_b__91_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setTextAlpha>b__91_1", "System.Void");
+        NativeMethodInfoPtr__setAlphaVertex_b__92_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlphaVertex>b__92_0", "System.Void");
+        NativeMethodInfoPtr__setAlphaVertex_b__92_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setAlphaVertex>b__92_1", "System.Void");
+        NativeMethodInfoPtr__setColor_b__93_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setColor>b__93_0", "System.Void");
+        NativeMethodInfoPtr__setColor_b__93_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setColor>b__93_1", "System.Void");
+        NativeMethodInfoPtr__setCallbackColor_b__94_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCallbackColor>b__94_0", "System.Void");
+        NativeMethodInfoPtr__setCallbackColor_b__94_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCallbackColor>b__94_1", "System.Void");
+        NativeMethodInfoPtr__setTextColor_b__95_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setTextColor>b__95_0", "System.Void");
+        NativeMethodInfoPtr__setTextColor_b__95_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setTextColor>b__95_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasAlpha_b__96_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasAlpha>b__96_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasAlpha_b__96_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasAlpha>b__96_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasGroupAlpha_b__97_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasGroupAlpha>b__97_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasGroupAlpha_b__97_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasGroupAlpha>b__97_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasColor_b__98_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasColor>b__98_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasColor_b__98_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasColor>b__98_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveX_b__99_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveX>b__99_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveX_b__99_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveX>b__99_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveY_b__100_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveY>b__100_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveY_b__100_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveY>b__100_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveZ_b__101_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveZ>b__101_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMoveZ_b__101_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMoveZ>b__101_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasRotateAround_b__103_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasRotateAround>b__103_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasRotateAroundLocal_b__104_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasRotateAroundLocal>b__104_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasPlaySprite_b__105_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasPlaySprite>b__105_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasPlaySprite_b__105_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasPlaySprite>b__105_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasMove_b__106_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMove>b__106_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasMove_b__106_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasMove>b__106_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasScale_b__107_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasScale>b__107_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasScale_b__107_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasScale>b__107_1", "System.Void");
+        NativeMethodInfoPtr__setCanvasSizeDelta_b__108_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasSizeDelta>b__108_0", "System.Void");
+        NativeMethodInfoPtr__setCanvasSizeDelta_b__108_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setCanvasSizeDelta>b__108_1", "System.Void");
+        NativeMethodInfoPtr__setMove_b__112_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMove>b__112_0", "System.Void");
+        NativeMethodInfoPtr__setMove_b__112_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMove>b__112_1", "System.Void");
+        NativeMethodInfoPtr__setMoveLocal_b__113_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMoveLocal>b__113_0", "System.Void");
+        NativeMethodInfoPtr__setMoveLocal_b__113_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMoveLocal>b__113_1", "System.Void");
+        NativeMethodInfoPtr__setMoveToTransform_b__114_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMoveToTransform>b__114_0", "System.Void");
+        NativeMethodInfoPtr__setMoveToTransform_b__114_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setMoveToTransform>b__114_1", "System.Void");
+        NativeMethodInfoPtr__setRotate_b__115_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotate>b__115_0", "System.Void");
+        NativeMethodInfoPtr__setRotate_b__115_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotate>b__115_1", "System.Void");
+        NativeMethodInfoPtr__setRotateLocal_b__116_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateLocal>b__116_0", "System.Void");
+        NativeMethodInfoPtr__setRotateLocal_b__116_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setRotateLocal>b__116_1", "System.Void");
+        NativeMethodInfoPtr__setScale_b__117_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScale>b__117_0", "System.Void");
+        NativeMethodInfoPtr__setScale_b__117_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setScale>b__117_1", "System.Void");
+        NativeMethodInfoPtr__setGUIMove_b__118_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIMove>b__118_0", "System.Void");
+        NativeMethodInfoPtr__setGUIMove_b__118_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIMove>b__118_1", "System.Void");
+        NativeMethodInfoPtr__setGUIMoveMargin_b__119_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIMoveMargin>b__119_0", "System.Void");
+        NativeMethodInfoPtr__setGUIMoveMargin_b__119_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIMoveMargin>b__119_1", "System.Void");
+        NativeMethodInfoPtr__setGUIScale_b__120_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIScale>b__120_0", "System.Void");
+        NativeMethodInfoPtr__setGUIScale_b__120_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIScale>b__120_1", "System.Void");
+        NativeMethodInfoPtr__setGUIAlpha_b__121_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIAlpha>b__121_0", "System.Void");
+        NativeMethodInfoPtr__setGUIAlpha_b__121_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIAlpha>b__121_1", "System.Void");
+        NativeMethodInfoPtr__setGUIRotate_b__122_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIRotate>b__122_0", "System.Void");
+        NativeMethodInfoPtr__setGUIRotate_b__122_1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setGUIRotate>b__122_1", "System.Void");
+        NativeMethodInfoPtr__setDelayedSound_b__123_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LTDescr>.NativeClassPtr, false, "<setDelayedSound>b__123_0", "System.Void");
+    }
+
+    public LTDescr(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr__setScaleY_b__83_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setScaleZ_b__84_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setScaleZ_b__84_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateX_b__85_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateX_b__85_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateY_b__86_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateY_b__86_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateZ_b__87_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateZ_b__87_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateAround_b__88_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateAround_b__88_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateAroundLocal_b__89_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateAroundLocal_b__89_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__90_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__90_2_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setAlpha_b__90_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setTextAlpha_b__91_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setTextAlpha_b__91_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setAlphaVertex_b__92_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setAlphaVertex_b__92_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setColor_b__93_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setColor_b__93_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCallbackColor_b__94_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCallbackColor_b__94_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setTextColor_b__95_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setTextColor_b__95_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasAlpha_b__96_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasAlpha_b__96_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasGroupAlpha_b__97_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasGroupAlpha_b__97_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasColor_b__98_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasColor_b__98_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveX_b__99_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveX_b__99_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveY_b__100_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveY_b__100_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveZ_b__101_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMoveZ_b__101_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasRotateAround_b__103_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasRotateAroundLocal_b__104_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasPlaySprite_b__105_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasPlaySprite_b__105_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMove_b__106_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasMove_b__106_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasScale_b__107_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasScale_b__107_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasSizeDelta_b__108_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setCanvasSizeDelta_b__108_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMove_b__112_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMove_b__112_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveLocal_b__113_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveLocal_b__113_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveToTransform_b__114_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setMoveToTransform_b__114_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotate_b__115_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotate_b__115_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateLocal_b__116_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setRotateLocal_b__116_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setScale_b__117_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setScale_b__117_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMove_b__118_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMove_b__118_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMoveMargin_b__119_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIMoveMargin_b__119_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIScale_b__120_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIScale_b__120_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIAlpha_b__121_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIAlpha_b__121_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIRotate_b__122_0_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setGUIRotate_b__122_1_Private_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__setDelayedSound_b__123_0_Private_Void_0;
 }

@@ -2,10 +2,7 @@ using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
-
-namespace UnityEngine.UI;
 
 public partial class LTDescr : Il2CppSystem.Object
 {
