@@ -30,5 +30,13 @@ public static class ColorEx
 	private static readonly nint NativeMethodInfoPtr_ToInt32_Public_Static_Int32_Color32_0;
 	
 	private static readonly nint NativeMethodInfoPtr_FromInt32_Public_Static_Color32_Int32_0;
+
+	static ColorEx()
+	{
+		// A static class cannot be a type argument, so its class pointer stays a local.
+		nint ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.UnityEngine.dll", "UnityEngine", "ColorEx");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(ptr);
+		NativeMethodInfoPtr_Parse_Public_Static_Color_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(ptr, false, "Parse", "UnityEngine.Color", "System.String");
+	}
 }
 }

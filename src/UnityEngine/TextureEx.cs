@@ -16,6 +16,15 @@ namespace UnityEngine
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetBitsPerPixel_Public_Static_Int32_TextureFormat_0;
 
+		static TextureEx()
+		{
+			// A static class cannot be a type argument, so its class pointer stays a local.
+			IntPtr intPtr = IL2CPP.GetIl2CppClass("Facepunch.UnityEngine.dll", "UnityEngine", "TextureEx");
+			IL2CPP.il2cpp_runtime_class_init(intPtr);
+			TextureEx.NativeFieldInfoPtr_buffer = IL2CPP.GetIl2CppField(intPtr, "buffer");
+			TextureEx.NativeMethodInfoPtr_GetSizeInBytes_Public_Static_Int32_Texture_0 = IL2CPP.GetIl2CppMethod(intPtr, false, "GetSizeInBytes", "System.Int32", "UnityEngine.Texture");
+		}
+
 		[CallerCount(3)]
 		[CachedScanResults(RefRangeStart = 3434403, RefRangeEnd = 3434406, XrefRangeStart = 3434396, XrefRangeEnd = 3434403, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static int GetSizeInBytes(this Texture texture)

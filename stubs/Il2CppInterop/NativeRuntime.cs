@@ -200,6 +200,26 @@ public static unsafe class NativeRuntime
     public static IntPtr Element(IntPtr array, int index, int elementSize) =>
         (uint)index < (uint)Length(array) ? array + ArrayData + index * elementSize : throw new IndexOutOfRangeException();
 
+    /// <summary>A copy of the array (or of none) one element longer.</summary>
+    public static IntPtr Grow(IntPtr array, int elementSize)
+    {
+        int length = array == IntPtr.Zero ? 0 : Length(array);
+        var grown = NewArray(elementSize, length + 1);
+        Buffer.MemoryCopy((void*)(array + ArrayData), (void*)(grown + ArrayData), length * elementSize, length * elementSize);
+        return grown;
+    }
+
+    public static IntPtr Append(IntPtr array, IntPtr item)
+    {
+        var grown = Grow(array, IntPtr.Size);
+        *(IntPtr*)Element(grown, Length(grown) - 1, IntPtr.Size) = item;
+        return grown;
+    }
+
+    /// <summary>The object pointers in an array of references (or in none).</summary>
+    public static IntPtr[] References(IntPtr array) =>
+        array == IntPtr.Zero ? [] : Enumerable.Range(0, Length(array)).Select(i => *(IntPtr*)Element(array, i, IntPtr.Size)).ToArray();
+
     public static IntPtr TypeObject(Il2CppClass c)
     {
         lock (c)

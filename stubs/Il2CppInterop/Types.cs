@@ -65,6 +65,8 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             for (int i = 0; i < arr.Length; i++) this[i] = arr[i];
         }
 
+        public static implicit operator Il2CppStructArray<T>(T[] arr) => arr == null ? null : new(arr);
+
         public int Length => NativeRuntime.Length(Pointer);
 
         public T this[int index]

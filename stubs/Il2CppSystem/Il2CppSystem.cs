@@ -101,15 +101,11 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Add(T item)
         {
-            ref int size = ref NativeRuntime.At<int>(Pointer, "_size");
             ref IntPtr items = ref NativeRuntime.At<IntPtr>(Pointer, "_items");
-            var grown = NativeRuntime.NewArray(ElementSize, size + 1);
-            if (size > 0) Buffer.MemoryCopy((void*)(items + NativeRuntime.ArrayData), (void*)(grown + NativeRuntime.ArrayData), size * ElementSize, size * ElementSize);
-            var slot = NativeRuntime.Element(grown, size, ElementSize);
+            items = NativeRuntime.Grow(items, ElementSize);
+            var slot = NativeRuntime.Element(items, NativeRuntime.At<int>(Pointer, "_size")++, ElementSize);
             if (item is Il2CppObjectBase obj) *(IntPtr*)slot = obj.Pointer;
             else Unsafe.Write((void*)slot, item);
-            items = grown;
-            size++;
         }
     }
 }

@@ -12,6 +12,7 @@ public static unsafe partial class Natives
     {
         InvokeTracking();
         Tweens();
+        Extensions();
     }
 
     /// <summary>The box whose data a value-type "this" or argument points at: the proxies pass the data of a box.</summary>

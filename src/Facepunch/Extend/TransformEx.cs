@@ -24,6 +24,16 @@ public static class TransformEx
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetDepth_Public_Static_Int32_Transform_0;
 
+	static TransformEx()
+	{
+		// A static class cannot be a type argument, so its class pointer stays a local.
+		IntPtr intPtr = IL2CPP.GetIl2CppClass("Facepunch.UnityEngine.dll", "Facepunch.Extend", "TransformEx");
+		IL2CPP.il2cpp_runtime_class_init(intPtr);
+		NativeMethodInfoPtr_FindChildRecursive_Public_Static_Transform_Transform_String_0 = IL2CPP.GetIl2CppMethod(intPtr, false, "FindChildRecursive", "UnityEngine.Transform", "UnityEngine.Transform", "System.String");
+		NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Transform_0 = IL2CPP.GetIl2CppMethod(intPtr, true, "GetOrAddComponent", "T", "UnityEngine.Transform");
+		NativeMethodInfoPtr_GetDepth_Public_Static_Int32_Transform_0 = IL2CPP.GetIl2CppMethod(intPtr, false, "GetDepth", "System.Int32", "UnityEngine.Transform");
+	}
+
 	[CallerCount(45)]
 	[CachedScanResults(RefRangeStart = 3435113, RefRangeEnd = 3435158, XrefRangeStart = 3435096, XrefRangeEnd = 3435113, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe Transform FindChildRecursive(this Transform transform, string name)
@@ -73,6 +83,12 @@ public static class TransformEx
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_GetOrAddComponent_Public_Static_T_Transform_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(
+				new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrAddComponent_Public_Static_T_Transform_0, IntPtr.Zero))
+					.MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+					{
+						Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+					}))));
 	}
 }

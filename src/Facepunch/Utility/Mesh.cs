@@ -8,6 +8,14 @@ namespace Facepunch.Utility
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_Export_Public_Static_Void_Mesh_String_0;
 
+		static Mesh()
+		{
+			// A static class cannot be a type argument, so its class pointer stays a local.
+			IntPtr intPtr = IL2CPP.GetIl2CppClass("Facepunch.UnityEngine.dll", "Facepunch.Utility", "Mesh");
+			IL2CPP.il2cpp_runtime_class_init(intPtr);
+			Mesh.NativeMethodInfoPtr_Export_Public_Static_Void_Mesh_String_0 = IL2CPP.GetIl2CppMethod(intPtr, false, "Export", "System.Void", "UnityEngine.Mesh", "System.String");
+		}
+
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 3434559, RefRangeEnd = 3434560, XrefRangeStart = 3434406, XrefRangeEnd = 3434559, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static void Export(this UnityEngine.Mesh mesh, string filename)
