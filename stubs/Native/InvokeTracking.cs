@@ -36,7 +36,21 @@ public static unsafe partial class Natives
                 NativeRuntime.At<long>(self, "ExecutionTime") = 0;
                 return IntPtr.Zero;
             }, 100663345);
+
+        var action = NativeRuntime.Define(Dll, "", "InvokeAction", true).Field("Key", key.DataSize).Ref("TrackingData").Ref("sender").Ref("action")
+            .Field("initial", 4).Field("repeat", 4).Field("random", 4);
+        action.Method("Equals", 1, (m, self, args) => NativeRuntime.Box(ActionsEqual(BoxOf((void*)self), BoxOf(args[0]))), 100663347)
+            .Method("Equals", 1, (m, self, args) =>
+                NativeRuntime.Box(args[0] != null && NativeRuntime.ClassOf((IntPtr)args[0]) == action && ActionsEqual(BoxOf((void*)self), (IntPtr)args[0])), 100663348)
+            .Method("GetHashCode", 0, (m, self, args) =>
+                NativeRuntime.Box(HashCode.Combine(NativeRuntime.At<IntPtr>(BoxOf((void*)self), "sender"), NativeRuntime.At<IntPtr>(BoxOf((void*)self), "action"))), 100663349)
+            .Method("op_Equality", 2, (m, self, args) => NativeRuntime.Box(ActionsEqual(BoxOf(args[0]), BoxOf(args[1]))), 100663350)
+            .Method("op_Inequality", 2, (m, self, args) => NativeRuntime.Box(!ActionsEqual(BoxOf(args[0]), BoxOf(args[1]))), 100663351);
     }
+
+    /// <summary>Invoke actions are equal when they have the same sender and the same action.</summary>
+    static bool ActionsEqual(IntPtr a, IntPtr b) =>
+        NativeRuntime.At<IntPtr>(a, "sender") == NativeRuntime.At<IntPtr>(b, "sender") && NativeRuntime.At<IntPtr>(a, "action") == NativeRuntime.At<IntPtr>(b, "action");
 
     static IntPtr SetKey(IntPtr data, IntPtr type, IntPtr methodName)
     {

@@ -13,6 +13,9 @@ public static unsafe partial class Natives
         InvokeTracking();
         Tweens();
         Extensions();
+        Profiling();
+        ParallelWork();
+        ScriptTypes();
     }
 
     /// <summary>The box whose data a value-type "this" or argument points at: the proxies pass the data of a box.</summary>

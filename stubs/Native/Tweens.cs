@@ -1,5 +1,5 @@
-// Stand-in for the native LTDescr of Facepunch.UnityEngine.dll: each tween lambda records that it ran,
-// and on which descriptor, where a test can read it.
+// Stand-in for the native TweenMode and LTDescr of Facepunch.UnityEngine.dll: TweenMode's initialiser makes
+// the Punch curve; each tween lambda records that it ran, and on which descriptor, where a test can read it.
 using System;
 using System.Collections.Generic;
 
@@ -31,6 +31,9 @@ public static partial class Natives
 
     static unsafe void Tweens()
     {
+        NativeRuntime.Define(Dll, "", "TweenMode").Ref("Punch", isStatic: true).Init = c =>
+            *(IntPtr*)c.FindField("Punch").At(IntPtr.Zero) = NativeRuntime.New(NativeRuntime.FindClass(UnityEngine.UnityClasses.Core, "UnityEngine", "AnimationCurve"));
+
         var descriptor = NativeRuntime.Define(Dll, "", "LTDescr");
         foreach (var lambda in TweenLambdas)
             descriptor.Method(lambda, 0, (m, self, args) =>
