@@ -1,7 +1,6 @@
 // Stand-in for Il2CppInterop.Runtime's IL2CPP class: the calls the proxies make, over the in-process
 // runtime of Runtime.cs instead of the game's GameAssembly.
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using StandIn;
@@ -34,12 +33,11 @@ public static unsafe class IL2CPP
 
     public static string Il2CppStringToManaged(IntPtr il2CppString) => NativeRuntime.ReadString(il2CppString);
 
-    /// <summary>The managed value behind a native object pointer (or, with isFieldPointer, behind a field holding one).</summary>
+    /// <summary>The string or proxy behind a native object pointer (or, with isFieldPointer, behind a field holding one).</summary>
     public static T PointerToValueGeneric<T>(IntPtr pointer, bool isFieldPointer, bool includeMono)
     {
-        if (isFieldPointer && !typeof(T).IsValueType) pointer = *(IntPtr*)pointer;
+        if (isFieldPointer) pointer = *(IntPtr*)pointer;
         if (pointer == IntPtr.Zero) return default;
-        if (typeof(T).IsValueType) return Unsafe.Read<T>((void*)(isFieldPointer ? pointer : il2cpp_object_unbox(pointer)));
         if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(pointer);
         return Il2CppObjectPool.Get<T>(pointer);
     }

@@ -19,7 +19,7 @@ public unsafe delegate void Thunk(void** args);
 public sealed class Il2CppClass
 {
     public string Assembly, Namespace, Name;
-    public Il2CppClass DeclaringType, Parent, Definition;
+    public Il2CppClass DeclaringType, Parent;
     public Il2CppClass[] GenericArgs = [];
     public bool IsValueType;
     public int Size = NativeRuntime.Header, StaticSize;
@@ -63,7 +63,7 @@ public sealed class Il2CppClass
     public bool Is(Il2CppClass other)
     {
         for (var c = this; c != null; c = c.Parent)
-            if (c == other || c.Definition == other) return true;
+            if (c == other) return true;
         return false;
     }
 }
@@ -306,7 +306,7 @@ public static unsafe class NativeRuntime
             c = new Il2CppClass
             {
                 Assembly = def.Assembly, Namespace = def.Namespace, Name = def.Name, DeclaringType = def.DeclaringType, Parent = def.Parent,
-                IsValueType = def.IsValueType, Size = def.Size, StaticSize = def.StaticSize, Init = def.Init, Definition = def, GenericArgs = args,
+                IsValueType = def.IsValueType, Size = def.Size, StaticSize = def.StaticSize, Init = def.Init, GenericArgs = args,
             };
             foreach (var f in def.Fields)
                 c.Fields.Add(new Il2CppField { Name = f.Name, Owner = c, Offset = f.Offset, Size = f.Size, IsStatic = f.IsStatic, IsReference = f.IsReference });
