@@ -187,6 +187,9 @@ public static unsafe class NativeRuntime
     /// <summary>A field of a native object (or a value-type box), found by name through its class.</summary>
     public static ref T At<T>(IntPtr obj, string field) where T : unmanaged => ref *(T*)ClassOf(obj).FindField(field).At(obj);
 
+    /// <summary>A static field of a native class, found by name.</summary>
+    public static ref T Static<T>(Il2CppClass c, string field) where T : unmanaged => ref *(T*)c.FindField(field).At(IntPtr.Zero);
+
     public static IntPtr NewArray(int elementSize, int length)
     {
         var array = Alloc(ArrayData + elementSize * length);

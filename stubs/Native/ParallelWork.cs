@@ -10,7 +10,7 @@ public static unsafe partial class Natives
     static void ParallelWork()
     {
         var parallel = NativeRuntime.Define(Dll, "UnityEngine", "Parallel").Field("MaxThreads", 4, isStatic: true);
-        parallel.Init = c => *(int*)c.FindField("MaxThreads").At(IntPtr.Zero) = Environment.ProcessorCount;
+        parallel.Init = c => NativeRuntime.Static<int>(c, "MaxThreads") = Environment.ProcessorCount;
         NativeMethod nothing = (m, self, args) => IntPtr.Zero;
         parallel.Nested("<>c__DisplayClass2_0`1").Ref("action").Ref("data").Method(".ctor", 0, nothing, 100664065);
         parallel.Nested("<>c__DisplayClass4_0").Field("chunk_size", 4).Field("toExclusive", 4).Ref("action").Method(".ctor", 0, nothing, 100664067);
@@ -39,7 +39,7 @@ public static unsafe partial class Natives
             .Method("Call", 1, (m, self, args) =>
             {
                 IntPtr action = (IntPtr)args[0];
-                int threads = *(int*)m.Owner.FindField("MaxThreads").At(IntPtr.Zero);
+                int threads = NativeRuntime.Static<int>(m.Owner, "MaxThreads");
                 Task.WaitAll(Enumerable.Range(0, threads).Select(i => Task.Factory.StartNew(() =>
                 {
                     int thread = i, count = threads;

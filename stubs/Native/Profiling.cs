@@ -28,12 +28,12 @@ public static unsafe partial class Natives
         NativeRuntime.Define(Dll, "UnityEngine", "DebugEx").Field("startTime", 4, isStatic: true)
             .Method("StartTiming", 0, (m, self, args) =>
             {
-                *(float*)m.Owner.FindField("startTime").At(IntPtr.Zero) = (float)SinceStartUp.Elapsed.TotalSeconds;
+                NativeRuntime.Static<float>(m.Owner, "startTime") = (float)SinceStartUp.Elapsed.TotalSeconds;
                 return IntPtr.Zero;
             }, 100664056)
             .Method("StopTiming", 0, (m, self, args) =>
             {
-                float elapsed = (float)SinceStartUp.Elapsed.TotalSeconds - *(float*)m.Owner.FindField("startTime").At(IntPtr.Zero);
+                float elapsed = (float)SinceStartUp.Elapsed.TotalSeconds - NativeRuntime.Static<float>(m.Owner, "startTime");
                 lock (DebugLog) DebugLog.Add(string.Create(CultureInfo.InvariantCulture, $"Timing: {elapsed}s"));
                 return IntPtr.Zero;
             }, 100664057);

@@ -32,7 +32,7 @@ public static partial class Natives
     static unsafe void Tweens()
     {
         NativeRuntime.Define(Dll, "", "TweenMode").Ref("Punch", isStatic: true).Init = c =>
-            *(IntPtr*)c.FindField("Punch").At(IntPtr.Zero) = NativeRuntime.New(NativeRuntime.FindClass(UnityEngine.UnityClasses.Core, "UnityEngine", "AnimationCurve"));
+            NativeRuntime.Static<IntPtr>(c, "Punch") = NativeRuntime.New(NativeRuntime.FindClass(UnityEngine.UnityClasses.Core, "UnityEngine", "AnimationCurve"));
 
         var descriptor = NativeRuntime.Define(Dll, "", "LTDescr");
         foreach (var lambda in TweenLambdas)
