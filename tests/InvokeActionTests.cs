@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
 
@@ -50,7 +49,7 @@ public class InvokeActionTests
     [Fact]
     public void TrackingDataAndKeyAreHeldInTheAction()
     {
-        var key = new InvokeTrackingKey(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<InvokeAction>.NativeClassPtr)), "Tick");
+        var key = new InvokeTrackingKey(InvokeTrackingTests.TypeOf<InvokeAction>(), "Tick");
         var data = new InvokeTrackingData(key);
         var action = new InvokeAction { TrackingData = data };
 

@@ -170,9 +170,10 @@ public static unsafe class NativeRuntime
 
     public static IntPtr Alloc(int size) => (IntPtr)NativeMemory.AllocZeroed((nuint)Math.Max(size, 1));
 
-    public static IntPtr New(Il2CppClass c)
+    /// <summary>A zeroed object of the class; arrays and strings give their own size.</summary>
+    public static IntPtr New(Il2CppClass c, int size = 0)
     {
-        var obj = Alloc(c.Size);
+        var obj = Alloc(size > 0 ? size : c.Size);
         *(IntPtr*)obj = c.Pointer;
         return obj;
     }
@@ -192,8 +193,7 @@ public static unsafe class NativeRuntime
 
     public static IntPtr NewArray(int elementSize, int length)
     {
-        var array = Alloc(ArrayData + elementSize * length);
-        *(IntPtr*)array = ArrayClass.Pointer;
+        var array = New(ArrayClass, ArrayData + elementSize * length);
         *(long*)(array + Header) = length;
         return array;
     }
@@ -264,8 +264,7 @@ public static unsafe class NativeRuntime
     public static IntPtr NewString(string s)
     {
         if (s == null) return IntPtr.Zero;
-        var str = Alloc(StringChars + 2 * (s.Length + 1));
-        *(IntPtr*)str = StringClass.Pointer;
+        var str = New(StringClass, StringChars + 2 * (s.Length + 1));
         *(int*)(str + Header) = s.Length;
         s.AsSpan().CopyTo(new Span<char>((void*)(str + StringChars), s.Length));
         return str;
