@@ -1,5 +1,5 @@
 // Stand-in for Il2CppInterop.Runtime's IL2CPP class: the calls the proxies make, over the in-process
-// runtime of Runtime.cs instead of the game's GameAssembly.
+// runtime of NativeRuntime.cs instead of the game's GameAssembly.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;

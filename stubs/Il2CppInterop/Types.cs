@@ -1,5 +1,5 @@
 // Stand-in for the Il2CppInterop types the proxies build on: the pointer store, the object pool, the
-// base of every proxy, native exceptions and arrays, over the runtime of Runtime.cs.
+// base of every proxy, native exceptions and arrays, over the runtime of NativeRuntime.cs.
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
